@@ -1,0 +1,27 @@
+using NBooks.Core.Controllers;
+using NBooks.Gui;
+using NBooks.Core.Gui;
+using NBooks.Controllers;
+using NBooks.Services;
+using NBooks.Data.NHibernate;
+using NBooks.Core.Services;
+
+namespace NBooks.Commands
+{
+    /// <summary>
+    /// Opens a blank module form for a new record.
+    /// </summary>
+    public class AddModule : NBooks.Core.Util.AbstractCommand
+    {
+        #region ICommand Members
+
+        public override void Run()
+        {
+            // A form built without an argument starts blank, which makes this an add.
+            IModuleController controller = new ModuleController(new ModuleForm(), new ModuleService(new NHibernateModuleDao())); 
+            WorkbenchSingleton.AddChild(controller.View);
+        }
+
+        #endregion
+    }
+}
