@@ -1,0 +1,7 @@
+namespace NBooks.Core.Gui
+{
+    public interface IWorkbench
+    {
+        void CloseAllChildren();
+    }
+}

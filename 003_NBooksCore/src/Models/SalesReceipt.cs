@@ -1,0 +1,6 @@
+namespace NBooks.Core.Models
+{
+    public class SalesReceipt : Entity
+    {
+    }
+}

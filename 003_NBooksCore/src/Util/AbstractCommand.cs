@@ -1,0 +1,7 @@
+namespace NBooks.Core.Util
+{
+    public abstract class AbstractCommand
+    {
+        public abstract void Run();
+    }
+}

@@ -1,0 +1,7 @@
+namespace NBooks.Core.Util
+{
+    public interface IPrinter
+    {
+        void Print(string text);
+    }
+}

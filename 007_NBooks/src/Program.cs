@@ -1,0 +1,21 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using NBooks.Core.Models;
+using NBooks.Data.NHibernate;
+using NBooks.Services;
+
+namespace NBooks
+{
+    public static class Program
+    {
+        [STAThread]
+        public static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            CompanySingleton.Instance = new CompanyService(new NHibernateCompanyDao()).FindAll().FirstOrDefault() ?? new Company();
+            Application.Run(new MainForm());
+        }
+    }
+}
