@@ -1,0 +1,9 @@
+using NBooks.Core.Views;
+
+namespace NBooks.Core.Controllers
+{
+    public interface ICompanyController
+    {
+        ICompanyView View { get; }
+    }
+}

@@ -1,0 +1,14 @@
+using NBooks.Core.Views;
+
+namespace NBooks.Core.Controllers
+{
+    public interface IPagIbigPremiumController
+    {
+        IPagIbigPremiumView View { get; }
+    }
+
+    public interface IPagIbigPremiumListController
+    {
+        IPagIbigPremiumListView View { get; }
+    }
+}

@@ -1,0 +1,14 @@
+using NBooks.Core.Views;
+
+namespace NBooks.Core.Controllers
+{
+    public interface IPhilHealthPremiumController
+    {
+        IPhilHealthPremiumView View { get; }
+    }
+
+    public interface IPhilHealthPremiumListController
+    {
+        IPhilHealthPremiumListView View { get; }
+    }
+}

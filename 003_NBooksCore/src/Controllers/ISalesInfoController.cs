@@ -1,0 +1,14 @@
+using NBooks.Core.Views;
+
+namespace NBooks.Core.Controllers
+{
+    public interface ISalesInfoController
+    {
+        ISalesInfoView View { get; }
+    }
+
+    public interface ISalesInfoListController
+    {
+        ISalesInfoListView View { get; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+using NBooks.Core.Models;
+
+namespace NBooks.Core.Views
+{
+    public interface ICheckView : IView
+    {
+        event CheckEventHandler SaveCheck;
+    }
+}
