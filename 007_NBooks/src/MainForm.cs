@@ -2,7 +2,9 @@ using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using NBooks.Commands;
 using NBooks.Core.Gui;
+using NBooks.Core.Models;
 using NBooks.Core.Util;
 
 namespace NBooks
@@ -29,6 +31,7 @@ namespace NBooks
             foreach (string[] menu in Menus)
                 MainMenuStrip.Items.Add(new ToolStripMenuItem(menu[0]));
             Controls.Add(MainMenuStrip);
+            ((ToolStripMenuItem)MainMenuStrip.Items[0]).DropDownItems.Add("Company Information", null, (sender, e) => Run(new EditCompany(CompanySingleton.Instance)));
             var commands = typeof(AbstractCommand).Assembly.GetTypes()
                 .Where(t => t.IsSubclassOf(typeof(AbstractCommand)) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 .OrderBy(t => t.Name);
