@@ -43,6 +43,13 @@ namespace NBooks.Tests
         [InlineData(typeof(AddVendor), typeof(ListVendors), "Name")]
         [InlineData(typeof(AddVendorType), typeof(ListVendorTypes), "Name")]
         [InlineData(typeof(AddWorkersComp), typeof(ListWorkersComps), "Name")]
+        [InlineData(typeof(AddPaymentMethod), typeof(ListPaymentMethods), "Name")]
+        [InlineData(typeof(AddPayrollCode), typeof(ListPayrollCodes), "Name")]
+        [InlineData(typeof(AddPeriod), typeof(ListPeriods), "Name")]
+        [InlineData(typeof(AddPhilHealthPremium), typeof(ListPhilHealthPremiums), "MinSalary")]
+        [InlineData(typeof(AddPosition), typeof(ListPositions), "Name")]
+        [InlineData(typeof(AddPriceLevel), typeof(ListPriceLevels), "Name")]
+        [InlineData(typeof(AddRoute), typeof(ListRoutes), "Name")]
         public void RecordIsAddedListedEditedAndMadeInactive(Type add, Type list, string field)
         {
             string name = field == "Name" ? "New " + add.Name : "1234";

@@ -6,6 +6,7 @@ using NBooks.Core.Models;
 using NBooks.Services;
 using NBooks.Data.NHibernate;
 using NBooks.Core.Services;
+using NBooks.Gui.ListOfValues;
 
 namespace NBooks.Commands
 {

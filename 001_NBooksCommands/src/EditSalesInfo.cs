@@ -29,7 +29,7 @@ namespace NBooks.Commands {
 		public override void Run()
 		{
 			ISalesInfoController controller = new SalesInfoController(
-						new SalesInfoForm(), 
+						new SalesInfoForm(info), 
 						new SalesInfoService(new NHibernateSalesInfoDao()),
 						new CustomerService(new NHibernateCustomerDao()),
 						new RouteService(new NHibernateRouteDao()),

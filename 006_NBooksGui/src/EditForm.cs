@@ -26,6 +26,7 @@ namespace NBooks.Gui
         {
             Text = FormLayout.Words(typeof(T).Name);
             AutoScroll = true;
+            Size = new System.Drawing.Size(420, 360);
             foreach (string name in names)
             {
                 Type type = typeof(T).GetProperty(name).PropertyType;
@@ -72,8 +73,8 @@ namespace NBooks.Gui
         }
 
         /// <summary>
-        /// Adds a grid of the entity's lines below the fields; it shows the lines anew on every
-        /// ShowLines.
+        /// Adds a grid below the fields that shows the entity's lines as they are whenever the
+        /// entity is set or a line button is used.
         /// </summary>
         protected DataGridView AddLines<L>(Func<T, IList<L>> list, params string[] columns)
         {
@@ -109,7 +110,7 @@ namespace NBooks.Gui
             });
         }
 
-        protected void ShowLines()
+        private void ShowLines()
         {
             foreach (Action show in lines)
                 show();
@@ -133,6 +134,7 @@ namespace NBooks.Gui
         {
             FlowLayoutPanel panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = Padding.Empty };
             box.Width = 170;
+            Width = 400;
             panel.Controls.Add(box);
             FormLayout.AddButton(panel, "Find", () =>
             {

@@ -13,7 +13,7 @@ namespace NBooks.Gui
     {
         public static string Words(string name)
         {
-            return Regex.Replace(name, "(?<=[a-z0-9])(?=[A-Z])|(?<=[a-z])(?=[0-9])", " ");
+            return Regex.Replace(name, "(?<=[a-z0-9])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])|(?<=[a-z])(?=[0-9])", " ");
         }
 
         public static DataGridView CreateGrid(params string[] columns)

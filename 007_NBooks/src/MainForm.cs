@@ -6,6 +6,7 @@ using NBooks.Commands;
 using NBooks.Core.Gui;
 using NBooks.Core.Models;
 using NBooks.Core.Util;
+using NBooks.Gui;
 
 namespace NBooks
 {
@@ -24,6 +25,7 @@ namespace NBooks
         {
             Text = "NBooks";
             IsMdiContainer = true;
+            Size = new System.Drawing.Size(1024, 740);
             WindowState = FormWindowState.Maximized;
             WorkbenchSingleton.MainForm = this;
             WorkbenchSingleton.Workbench = this;
@@ -43,7 +45,7 @@ namespace NBooks
                 if (index < 0)
                     index = 4;
                 Type command = type;
-                ((ToolStripMenuItem)MainMenuStrip.Items[index]).DropDownItems.Add(Regex.Replace(caption.Replace("Command", ""), "(?<=[a-z])(?=[A-Z])", " "),
+                ((ToolStripMenuItem)MainMenuStrip.Items[index]).DropDownItems.Add(FormLayout.Words(caption.Replace("Command", "")),
                     null, (sender, e) => Run((AbstractCommand)Activator.CreateInstance(command)));
             }
         }
