@@ -98,5 +98,15 @@ namespace NBooks.Tests
             Assert.Equal("Dela Cruz Trading", new CompanyService(new NHibernateCompanyDao()).FindAll().Single(c => c.Id == CompanySingleton.Instance.Id).Name);
             Assert.Equal(DialogResult.OK, form.DialogResult);
         }
+
+        [Fact]
+        public void MenuOpensListsAndCloseCompanyClosesThem()
+        {
+            Form main = NBooks.Core.Gui.WorkbenchSingleton.MainForm;
+            ToolStripMenuItem lists = Ui.Do(() => main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "Lists"));
+            Ui.Child<AccountListForm>(() => lists.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Accounts").PerformClick());
+            Ui.Do(() => new CloseCompany().Run());
+            Assert.Empty(Ui.Do(() => main.MdiChildren));
+        }
     }
 }
