@@ -97,7 +97,9 @@ namespace NBooks.Tests
             Assert.Matches(@"Rice\s+3\.00\s+40\.00\s+120\.00", text);
             Assert.Matches(@"Total\s+120\.00", text);
 
-            Assert.Contains("PRINT-77", Printed(() => new InvoiceService(new NHibernateInvoiceDao(), new DefaultPrinter(), new DefaultInvoiceFormatter()).Print(invoice)));
+            string printed = Printed(() => new InvoiceService(new NHibernateInvoiceDao(), new DefaultPrinter(), new DefaultInvoiceFormatter()).Print(invoice));
+            Assert.Contains("PRINT-77", printed);
+            Assert.Matches(@"Total[ \t]+120\.00", printed);
         }
 
         /// <summary>
@@ -115,7 +117,7 @@ namespace NBooks.Tests
                 if (pdf != null)
                 {
                     Thread.Sleep(1000);
-                    Process process = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+                    Process process = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
                     string text = process.StandardOutput.ReadToEnd();
                     process.WaitForExit();
                     return text;

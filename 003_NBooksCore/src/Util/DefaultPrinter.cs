@@ -12,7 +12,7 @@ namespace NBooks.Core.Util
         {
             string[] lines = text.Replace("\r", "").Split('\n');
             int next = 0;
-            using (Font font = new Font(FontFamily.GenericMonospace, 10))
+            using (Font font = new Font(FontFamily.GenericMonospace, 8))
             using (PrintDocument document = new PrintDocument())
             {
                 document.PrintPage += (sender, e) =>
