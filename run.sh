@@ -2,7 +2,7 @@
 # ./run.sh test: runs the tests on database nbooks_test. ./run.sh start: starts the program on database nbooks.
 set -e
 cd "$(dirname "$0")"
-PKGS="mono-devel libmono-system-windows-forms4.0-cil libgdiplus xvfb xauth cups printer-driver-cups-pdf postgresql x11-apps poppler-utils"
+PKGS="mono-devel libmono-system-windows-forms4.0-cil libgdiplus xvfb xauth cups printer-driver-cups-pdf postgresql x11-apps poppler-utils xdotool"
 MISSING=$(for p in $PKGS; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
 if [ -n "$MISSING" ]; then
     apt-get update

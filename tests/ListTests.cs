@@ -100,6 +100,19 @@ namespace NBooks.Tests
         }
 
         [Fact]
+        public void DeletingARecordInUseShowsTheErrorAndKeepsTheList()
+        {
+            CustomerType type = new CustomerType { Name = "Retail" };
+            new CustomerTypeService(new NHibernateCustomerTypeDao()).SaveOrUpdate(type);
+            new CustomerService(new NHibernateCustomerDao()).SaveOrUpdate(new Customer { Name = "Retail buyer", CustomerType = type });
+            Form form = Ui.Child<Form>(() => new ListCustomerTypes().Run());
+            Ui.Pick(form, type);
+            Ui.MouseClick(form, "Delete");
+            Assert.Equal("Error", Ui.CloseMessage());
+            Assert.Contains(type, Ui.Rows(form));
+        }
+
+        [Fact]
         public void MenuOpensListsAndCloseCompanyClosesThem()
         {
             Form main = NBooks.Core.Gui.WorkbenchSingleton.MainForm;

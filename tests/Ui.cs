@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -130,6 +132,15 @@ namespace NBooks.Tests
         public static void Press(Form form, string text)
         {
             Post(() => Button(form, text).PerformClick());
+        }
+
+        /// <summary>
+        /// Clicks a button with the mouse (xdotool), so that the click goes through the message loop as a user's does.
+        /// </summary>
+        public static void MouseClick(Form form, string text)
+        {
+            Point point = Do(() => Button(form, text).PointToScreen(new Point(5, 5)));
+            Process.Start("xdotool", "mousemove " + point.X + " " + point.Y + " click 1").WaitForExit();
         }
 
         private static Button Button(Form form, string text)
