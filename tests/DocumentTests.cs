@@ -159,6 +159,16 @@ namespace NBooks.Tests
             Payment payment = new PaymentService(new NHibernatePaymentDao()).FindAll().Single(p => p.Customer != null && p.Customer.Id == customer.Id);
             Assert.Equal(new[] { first.Id, second.Id }, payment.Invoices.Select(i => i.Id).OrderBy(id => id));
             Assert.Equal(100m, payment.Amount);
+
+            Invoice third = new Invoice { Number = Unique("PAY"), Customer = customer };
+            invoices.SaveOrUpdate(third);
+            PaymentForm edit = Ui.Child<PaymentForm>(() => new EditPayment(payment).Run());
+            Ui.Press(edit, "Find Invoices");
+            find = Ui.Dialog<FindCustomerInvoiceForm>();
+            Ui.Pick(find, third);
+            Ui.Finish(find, "OK");
+            Ui.Click(edit, "Save & Close");
+            Assert.Equal(3, new PaymentService(new NHibernatePaymentDao()).FindAll().Single(p => p.Id == payment.Id).Invoices.Count);
         }
 
         [Fact]

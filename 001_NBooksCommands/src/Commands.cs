@@ -76,6 +76,13 @@ namespace NBooks.Commands
                 new FindCustomerInvoiceForm(),
                 new InvoiceService(new NHibernateInvoiceDao()));
             
+            // Same invoice picker as AddPayment, adding the chosen invoices to this payment on OK.
+            controller.FindInvoices += delegate(Customer sender, EventArgs e)
+            {
+                if (WorkbenchSingleton.AddDialog((Form)controller.FindCustomerInvoicesView) == DialogResult.OK)
+                    controller.PaymentView.Payment.AddInvoices(controller.FindCustomerInvoicesView.SelectedInvoices);
+            };
+
             WorkbenchSingleton.AddChild((Form)controller.PaymentView);
         }
     }
