@@ -107,7 +107,7 @@ namespace NBooks.Tests
         {
             Item item = NewItem();
             string number = Unique("RCV");
-            ItemReceiptForm2 form = Ui.Child<ItemReceiptForm2>(() => new AddItemReceipt().Run());
+            ItemReceiptForm form = Ui.Child<ItemReceiptForm>(() => new AddItemReceipt().Run());
             Ui.Set(form, "Number", number);
             AddLine<ItemReceiptItemForm>(form, "Add Item", item, "Quantity", 7, "Cost", 4);
             Ui.Click(form, "Save");

@@ -45,7 +45,7 @@ namespace NBooks.Commands
             };
             // The chosen item is copied onto the line item being edited only when the lookup
             // closes with OK.
-            controller.FindItem += delegate(object e, EventArgs i)
+            controller.FindItem += delegate(object sender, EventArgs e)
             {
                 if (WorkbenchSingleton.AddDialog(controller.ListOfValueView) == DialogResult.OK)
                     controller.InvoiceItemView.InvoiceItem.Item = ((IListOfValueView<Item>)controller.ListOfValueView).SelectedItem;

@@ -24,7 +24,7 @@ namespace NBooks.Commands
 
         public override void Run()
         {
-            IItemReceiptController controller = new ItemReceiptController(new ItemReceiptForm2(), new ItemReceiptService(new NHibernateItemReceiptDao()), 
+            IItemReceiptController controller = new ItemReceiptController(new ItemReceiptForm(), new ItemReceiptService(new NHibernateItemReceiptDao()), 
                 new VendorService(new NHibernateVendorDao()), new ItemReceiptItemForm(), new ItemListOfValueForm(), new ItemService(new NHibernateItemDao()));
             
             // A line is added to the receipt only when its dialog closes with OK.
@@ -37,7 +37,7 @@ namespace NBooks.Commands
             
             // The selected item is set on the line being edited only when the lookup closes with
             // OK.
-            controller.FindItem += delegate(object e, EventArgs i)
+            controller.FindItem += delegate(object sender, EventArgs e)
             {
                 if (WorkbenchSingleton.AddDialog(controller.ListOfValueView) == DialogResult.OK)
                     controller.ReceiptItemView.ReceiptItem.Item = ((IListOfValueView<Item>)controller.ListOfValueView).SelectedItem;

@@ -56,7 +56,7 @@ namespace NBooks.Commands {
 			    }
 			};
 			
-			controller.FindItem += delegate(object e, EventArgs i)
+			controller.FindItem += delegate(object sender, EventArgs e)
 			{
 				// The item picker is shown as a dialog. Only OK copies the chosen item onto the
 				// load item now in the item dialog.

@@ -65,7 +65,7 @@ namespace NBooks.Commands
             };
             // Sets the item on whatever line the item dialog holds now. It relies on ItemAdding
             // having put a line there first.
-            controller.FindItem += delegate(object e, System.EventArgs i)
+            controller.FindItem += delegate(object sender, System.EventArgs e)
             {
                 if (NBooks.Core.Gui.WorkbenchSingleton.AddDialog(controller.ItemListOfValueView) == System.Windows.Forms.DialogResult.OK)
                 {

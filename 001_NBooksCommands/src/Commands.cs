@@ -496,7 +496,7 @@ namespace NBooks.Commands
 			// Fills the Item of whatever order item the item view holds right now. That is the one
 			// the ItemChanging handler last assigned, so the picker only makes sense while the
 			// item dialog is open.
-			controller.FindItem += delegate(object e, EventArgs i)
+			controller.FindItem += delegate(object sender, EventArgs e)
 			{
 				var result = WorkbenchSingleton.AddDialog((Form)controller.ListOfValueView);
 				switch (result)
@@ -551,7 +551,7 @@ namespace NBooks.Commands
 				}
 			};
 
-			controller.FindItem += delegate(object e, EventArgs i)
+			controller.FindItem += delegate(object sender, EventArgs e)
 			{
 				// Only OK copies the picked item into the order item the item view currently
 				// holds.

@@ -27,7 +27,7 @@ namespace NBooks.Commands
         {
             // No line or lookup handlers are wired here, unlike AddItemReceipt, so those events
             // have no subscribers in this window.
-            IItemReceiptController controller = new ItemReceiptController(new ItemReceiptForm2(receipt), new ItemReceiptService(new NHibernateItemReceiptDao()), new VendorService(new NHibernateVendorDao()), new ItemReceiptItemForm(), new ItemListOfValueForm(), new ItemService(new NHibernateItemDao())); 
+            IItemReceiptController controller = new ItemReceiptController(new ItemReceiptForm(receipt), new ItemReceiptService(new NHibernateItemReceiptDao()), new VendorService(new NHibernateVendorDao()), new ItemReceiptItemForm(), new ItemListOfValueForm(), new ItemService(new NHibernateItemDao())); 
             // The title separates this window from a new receipt window.
             WorkbenchSingleton.AddChild(controller.ReceiptView, "Edit Item Receipt");
         }

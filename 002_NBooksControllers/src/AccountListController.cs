@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListAccounts += (e, @as) => view.Accounts = service.FindActive();
+                view.ListAccounts += (sender, e) => view.Accounts = service.FindActive();
                 view.DeleteAccount += (sender, e) => service.Delete(sender);
                 view.MakeInactiveAccount += (sender, e) => service.MakeInactive(sender);
             }

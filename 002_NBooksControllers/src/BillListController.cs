@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListBills += (e, @as) => view.Bills = service.FindAll();
+                view.ListBills += (sender, e) => view.Bills = service.FindAll();
             }
         }
 

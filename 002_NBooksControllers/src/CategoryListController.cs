@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListCategories += (e, @as) => view.Categories = service.FindActive();
+                view.ListCategories += (sender, e) => view.Categories = service.FindActive();
                 view.DeleteCategory += (sender, e) => service.Delete(sender);
                 view.MakeInactiveCategory += (sender, e) => service.MakeInactive(sender);
             }

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListClasses += (e, @as) => view.Classes = service.FindActive();
+                view.ListClasses += (sender, e) => view.Classes = service.FindActive();
                 view.DeleteClass += (sender, e) => service.Delete(sender);
                 view.MakeInactiveClass += (sender, e) => service.MakeInactive(sender);
             }

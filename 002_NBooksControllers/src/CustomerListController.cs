@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListCustomers += (e, @as) => view.Customers = service.FindActive();
+                view.ListCustomers += (sender, e) => view.Customers = service.FindActive();
                 view.DeleteCustomer += (sender, e) => service.Delete(sender);
                 view.MakeInactiveCustomer += (sender, e) => service.MakeInactive(sender);
             }

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListCustomerMessages += (e, @as) => view.CustomerMessages = service.FindActive();
+                view.ListCustomerMessages += (sender, e) => view.CustomerMessages = service.FindActive();
                 view.DeleteCustomerMessage += (sender, e) => service.Delete(sender);
                 view.MakeInactiveCustomerMessage += (sender, e) => service.MakeInactive(sender);
             }

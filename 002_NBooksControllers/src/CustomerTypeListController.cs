@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListCustomerTypes += (e, @as) => view.CustomerTypes = service.FindActive();
+                view.ListCustomerTypes += (sender, e) => view.CustomerTypes = service.FindActive();
                 view.DeleteCustomerType += (sender, e) => service.Delete(sender);
                 view.MakeInactiveCustomerType += (sender, e) => service.MakeInactive(sender);
             }

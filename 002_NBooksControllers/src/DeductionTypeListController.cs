@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListDeductionTypes += (e, @as) => view.DeductionTypes = service.FindActive();
+                view.ListDeductionTypes += (sender, e) => view.DeductionTypes = service.FindActive();
                 view.DeleteDeductionType += (sender, e) => service.Delete(sender);
                 view.MakeInactiveDeductionType += (sender, e) => service.MakeInactive(sender);
             }

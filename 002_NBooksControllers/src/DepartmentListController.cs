@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListDepartments += (e, @as) => view.Departments = service.FindActive();
+                view.ListDepartments += (sender, e) => view.Departments = service.FindActive();
                 view.DeleteDepartment += (sender, e) => service.Delete(sender);
                 view.MakeInactiveDepartment += (sender, e) => service.MakeInactive(sender);
             }

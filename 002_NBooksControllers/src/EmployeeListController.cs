@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListEmployees += (e, @as) => view.Employees = service.FindActive();
+                view.ListEmployees += (sender, e) => view.Employees = service.FindActive();
                 view.DeleteEmployee += (sender, e) => service.Delete(sender);
                 view.MakeInactiveEmployee += (sender, e) => service.MakeInactive(sender);
             }

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListEmployeeTypes += (e, @as) => view.EmployeeTypes = service.FindActive();
+                view.ListEmployeeTypes += (sender, e) => view.EmployeeTypes = service.FindActive();
                 view.DeleteEmployeeType += (sender, e) => service.Delete(sender);
                 view.MakeInactiveEmployeeType += (sender, e) => service.MakeInactive(sender);
             }

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListInvoices += (e, @as) => view.Invoices = service.FindAll();
+                view.ListInvoices += (sender, e) => view.Invoices = service.FindAll();
             }
         }
 

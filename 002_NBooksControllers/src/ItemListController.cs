@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListItems += (e, @as) => view.Items = service.FindActive();
+                view.ListItems += (sender, e) => view.Items = service.FindActive();
                 view.DeleteItem += (sender, e) => service.Delete(sender);
                 view.MakeInactiveItem += (sender, e) => service.MakeInactive(sender);
             }

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListItemReceipts += (e, @as) => view.ItemReceipts = service.FindAll();
+                view.ListItemReceipts += (sender, e) => view.ItemReceipts = service.FindAll();
             }
         }
 

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListJobTypes += (e, @as) => view.JobTypes = service.FindActive();
+                view.ListJobTypes += (sender, e) => view.JobTypes = service.FindActive();
                 view.DeleteJobType += (sender, e) => service.Delete(sender);
                 view.MakeInactiveJobType += (sender, e) => service.MakeInactive(sender);
             }

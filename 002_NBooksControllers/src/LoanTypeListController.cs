@@ -22,7 +22,7 @@ namespace NBooks.Controllers
                 view = value;
 
                 // Inactive loan types never reach this list, because it is loaded with FindActive.
-                view.ListLoanTypes += (e, @as) => view.LoanTypes = service.FindActive();
+                view.ListLoanTypes += (sender, e) => view.LoanTypes = service.FindActive();
 
                 view.DeleteLoanType += (sender, e) => service.Delete(sender);
 

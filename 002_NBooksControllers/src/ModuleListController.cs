@@ -21,7 +21,7 @@ namespace NBooks.Controllers
                 view = value;
 
                 // Inactive modules are left out, because the list is loaded with FindActive.
-                view.ListModules += (e, @as) => view.Modules = service.FindActive();
+                view.ListModules += (sender, e) => view.Modules = service.FindActive();
 
                 view.DeleteModule += (sender, e) => service.Delete(sender);
 

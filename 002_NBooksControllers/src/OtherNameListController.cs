@@ -24,7 +24,7 @@ namespace NBooks.Controllers
                 if (view != null)
                 {
                     // Inactive names are left out, because the list is loaded with FindActive.
-                    view.ListOtherNames += (e, @as) => view.OtherNames = service.FindActive();
+                    view.ListOtherNames += (sender, e) => view.OtherNames = service.FindActive();
 
                     view.DeleteOtherName += (sender, e) => service.Delete(sender);
 

@@ -21,7 +21,7 @@ namespace NBooks.Controllers
                 view = value;
 
                 // Inactive rows are left out, because the list is loaded with FindActive.
-                view.ListPagIbigPremiums += (e, @as) => view.PagIbigPremiums = service.FindActive();
+                view.ListPagIbigPremiums += (sender, e) => view.PagIbigPremiums = service.FindActive();
 
                 view.DeletePagIbigPremium += (sender, e) => service.Delete(sender);
 

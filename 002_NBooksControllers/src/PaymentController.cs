@@ -36,9 +36,9 @@ namespace NBooks.Controllers
                 if (paymentView != null)
                 {
                     // Only active customers and payment methods are offered for selection.
-                    paymentView.ListCustomers += (e, @as) => paymentView.Customers = customerService.FindActive();
+                    paymentView.ListCustomers += (sender, e) => paymentView.Customers = customerService.FindActive();
 
-                    paymentView.ListPaymentMethods += (e, @as) =>
+                    paymentView.ListPaymentMethods += (sender, e) =>
                         paymentView.PaymentMethods = paymentMethodService.FindActive();
 
                     paymentView.SavePaymentAndClose += (sender, e) =>

@@ -24,7 +24,7 @@ namespace NBooks.Controllers
                 if (view != null)
                 {
                     // Inactive methods are left out, because the list is loaded with FindActive.
-                    view.ListPaymentMethods += (e, @as) => view.PaymentMethods = service.FindActive();
+                    view.ListPaymentMethods += (sender, e) => view.PaymentMethods = service.FindActive();
 
                     view.DeletePaymentMethod += (sender, e) => service.Delete(sender);
 

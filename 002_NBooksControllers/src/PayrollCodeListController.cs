@@ -21,7 +21,7 @@ namespace NBooks.Controllers
                 view = value;
 
                 // Inactive codes are left out, because the list is loaded with FindActive.
-                view.ListPayrollCodes += (e, @as) => view.PayrollCodes = service.FindActive();
+                view.ListPayrollCodes += (sender, e) => view.PayrollCodes = service.FindActive();
 
                 view.DeletePayrollCode += (sender, e) => service.Delete(sender);
 

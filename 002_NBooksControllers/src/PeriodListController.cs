@@ -21,7 +21,7 @@ namespace NBooks.Controllers
                 view = value;
 
                 // Inactive periods are left out, because the list is loaded with FindActive.
-                view.ListPeriods += (e, @as) => view.Periods = service.FindActive();
+                view.ListPeriods += (sender, e) => view.Periods = service.FindActive();
 
                 view.DeletePeriod += (sender, e) => service.Delete(sender);
 

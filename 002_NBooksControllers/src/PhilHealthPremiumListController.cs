@@ -21,7 +21,7 @@ namespace NBooks.Controllers
                 view = value;
 
                 // Inactive rows are left out, because the list is loaded with FindActive.
-                view.ListPhilHealthPremiums += (e, @as) => view.PhilHealthPremiums = service.FindActive();
+                view.ListPhilHealthPremiums += (sender, e) => view.PhilHealthPremiums = service.FindActive();
 
                 view.DeletePhilHealthPremium += (sender, e) => service.Delete(sender);
 

@@ -20,7 +20,7 @@ namespace NBooks.Controllers
                 view = value;
 
                 // This list uses FindAll, not FindActive, so it shows every stored count.
-                view.ListPhysicalCounts += (e, @as) => view.PhysicalCounts = service.FindAll();
+                view.ListPhysicalCounts += (sender, e) => view.PhysicalCounts = service.FindAll();
             }
         }
         

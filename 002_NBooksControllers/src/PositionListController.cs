@@ -21,7 +21,7 @@ namespace NBooks.Controllers
                 view = value;
 
                 // Inactive positions are left out, because the list is loaded with FindActive.
-                view.ListPositions += (e, @as) => view.Positions = service.FindActive();
+                view.ListPositions += (sender, e) => view.Positions = service.FindActive();
 
                 view.DeletePosition += (sender, e) => service.Delete(sender);
 

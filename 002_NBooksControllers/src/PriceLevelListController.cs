@@ -24,7 +24,7 @@ namespace NBooks.Controllers
                 if (view != null)
                 {
                     // Inactive levels are left out, because the list is loaded with FindActive.
-                    view.ListPriceLevels += (e, @as) => view.PriceLevels = service.FindActive();
+                    view.ListPriceLevels += (sender, e) => view.PriceLevels = service.FindActive();
 
                     view.DeletePriceLevel += (sender, e) => service.Delete(sender);
 

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListPurchaseOrders += (e, @as) => view.PurchaseOrders = service.FindAll();
+                view.ListPurchaseOrders += (sender, e) => view.PurchaseOrders = service.FindAll();
             }
         }
 

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListRoutes += (e, @as) => view.Routes = service.FindActive();
+                view.ListRoutes += (sender, e) => view.Routes = service.FindActive();
                 view.DeleteRoute += (sender, e) => service.Delete(sender);
                 view.MakeInactiveRoute += (sender, e) => service.MakeInactive(sender);
             }

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListSSPremiums += (e, @as) => view.SSPremiums = service.FindActive();
+                view.ListSSPremiums += (sender, e) => view.SSPremiums = service.FindActive();
                 view.DeleteSSPremium += (sender, e) => service.Delete(sender);
                 view.MakeInactiveSSPremium += (sender, e) => service.MakeInactive(sender);
             }

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListSalesInfos += (e, @as) => view.SalesInfos = service.FindAll();
+                view.ListSalesInfos += (sender, e) => view.SalesInfos = service.FindAll();
             }
         }
 

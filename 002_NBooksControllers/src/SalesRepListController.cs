@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListSalesReps += (e, @as) => view.SalesReps = service.FindActive();
+                view.ListSalesReps += (sender, e) => view.SalesReps = service.FindActive();
                 view.DeleteSalesRep += (sender, e) => service.Delete(sender);
                 view.MakeInactiveSalesRep += (sender, e) => service.MakeInactive(sender);
             }

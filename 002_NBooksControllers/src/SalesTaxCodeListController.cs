@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListSalesTaxCodes += (e, @as) => view.SalesTaxCodes = service.FindActive();
+                view.ListSalesTaxCodes += (sender, e) => view.SalesTaxCodes = service.FindActive();
                 view.DeleteSalesTaxCode += (sender, e) => service.Delete(sender);
                 view.MakeInactiveSalesTaxCode += (sender, e) => service.MakeInactive(sender);
             }

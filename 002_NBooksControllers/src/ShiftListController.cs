@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListShifts += (e, @as) => view.Shifts = service.FindActive();
+                view.ListShifts += (sender, e) => view.Shifts = service.FindActive();
                 view.DeleteShift += (sender, e) => service.Delete(sender);
                 view.MakeInactiveShift += (sender, e) => service.MakeInactive(sender);
             }

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListShippingMethods += (e, @as) => view.ShippingMethods = service.FindActive();
+                view.ListShippingMethods += (sender, e) => view.ShippingMethods = service.FindActive();
                 view.DeleteShippingMethod += (sender, e) => service.Delete(sender);
                 view.MakeInactiveShippingMethod += (sender, e) => service.MakeInactive(sender);
             }

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListSubCategories += (e, @as) => view.SubCategories = service.FindActive();
+                view.ListSubCategories += (sender, e) => view.SubCategories = service.FindActive();
                 view.DeleteSubCategory += (sender, e) => service.Delete(sender);
                 view.MakeInactiveSubCategory += (sender, e) => service.MakeInactive(sender);
             }

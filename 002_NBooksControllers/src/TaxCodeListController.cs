@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListTaxCodes += (e, @as) => view.TaxCodes = service.FindActive();
+                view.ListTaxCodes += (sender, e) => view.TaxCodes = service.FindActive();
                 view.DeleteTaxCode += (sender, e) => service.Delete(sender);
                 view.MakeInactiveTaxCode += (sender, e) => service.MakeInactive(sender);
             }

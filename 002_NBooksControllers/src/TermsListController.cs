@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListTerms += (e, @as) => view.Terms = service.FindActive();
+                view.ListTerms += (sender, e) => view.Terms = service.FindActive();
                 view.DeleteTerms += (sender, e) => service.Delete(sender);
                 view.MakeInactiveTerms += (sender, e) => service.MakeInactive(sender);
             }

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListToDos += (e, @as) => view.ToDos = service.FindActive();
+                view.ListToDos += (sender, e) => view.ToDos = service.FindActive();
                 view.DeleteToDo += (sender, e) => service.Delete(sender);
                 view.MakeInactiveToDo += (sender, e) => service.MakeInactive(sender);
             }

@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListTruckLoads += (e, @as) => view.TruckLoads = service.FindAll();
+                view.ListTruckLoads += (sender, e) => view.TruckLoads = service.FindAll();
             }
         }
 

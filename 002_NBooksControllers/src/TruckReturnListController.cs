@@ -15,7 +15,7 @@ namespace NBooks.Controllers
             set
             {
                 view = value;
-                view.ListTruckReturns += (e, @as) => view.TruckReturns = service.FindAll();
+                view.ListTruckReturns += (sender, e) => view.TruckReturns = service.FindAll();
             }
         }
 

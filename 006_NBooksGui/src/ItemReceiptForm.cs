@@ -5,16 +5,16 @@ using NBooks.Core.Views;
 
 namespace NBooks.Gui
 {
-    public class ItemReceiptForm2 : EditForm<ItemReceipt>, IItemReceiptView
+    public class ItemReceiptForm : EditForm<ItemReceipt>, IItemReceiptView
     {
         public event ItemReceiptEventHandler SaveItemReceipt;
         public event EventHandler ListVendors, AddItem;
 
-        public ItemReceiptForm2() : this(new ItemReceipt())
+        public ItemReceiptForm() : this(new ItemReceipt())
         {
         }
 
-        public ItemReceiptForm2(ItemReceipt receipt) : base(receipt, "Number", "Date", "Vendor")
+        public ItemReceiptForm(ItemReceipt receipt) : base(receipt, "Number", "Date", "Vendor")
         {
             AddLines(r => r.Items, "Item", "Quantity", "Cost", "Amount");
             AddLineButton("Add Item", "AddItem", () => this);
