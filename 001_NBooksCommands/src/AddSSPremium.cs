@@ -24,7 +24,7 @@ namespace NBooks.Commands
 						new SSPremiumForm(), 
 						new SSPremiumService(new NHibernateSSPremiumDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form);
+			WorkbenchSingleton.AddChild(controller.View);
 		}
 
 	}

@@ -22,7 +22,7 @@ namespace NBooks.Commands {
 						new SalesTaxCodeForm(), 
 						new SalesTaxCodeService(new NHibernateSalesTaxCodeDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form);
+			WorkbenchSingleton.AddChild(controller.View);
 		}
 
 	}

@@ -21,7 +21,7 @@ namespace NBooks.Commands {
 						new ShiftForm(), 
 						new ShiftService(new NHibernateShiftDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form);
+			WorkbenchSingleton.AddChild(controller.View);
 		}
 
 	}

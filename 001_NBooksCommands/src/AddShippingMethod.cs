@@ -22,7 +22,7 @@ namespace NBooks.Commands {
 						new ShippingMethodForm(), 
 						new ShippingMethodService(new NHibernateShippingMethodDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form);
+			WorkbenchSingleton.AddChild(controller.View);
 		}
 
 	}

@@ -22,7 +22,7 @@ namespace NBooks.Commands {
 									new SubCategoryForm(),
 									new SubCategoryService(new NHibernateSubCategoryDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form);
+			WorkbenchSingleton.AddChild(controller.View);
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace NBooks.Commands {
 									new TaxCodeForm(),
 									new TaxCodeService(new NHibernateTaxCodeDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form);
+			WorkbenchSingleton.AddChild(controller.View);
 		}
 	}
 }

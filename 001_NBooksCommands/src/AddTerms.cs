@@ -22,7 +22,7 @@ namespace NBooks.Commands {
 									new TermsForm(),
 									new TermsService(new NHibernateTermsDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form);
+			WorkbenchSingleton.AddChild(controller.View);
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace NBooks.Commands {
 						new ToDoForm(), 
 						new ToDoService(new NHibernateToDoDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form);
+			WorkbenchSingleton.AddChild(controller.View);
 		}
 
 	}

@@ -38,7 +38,7 @@ namespace NBooks.Commands {
 			{
 				// The item is set on the dialog before it opens, so the dialog shows this item.
 				controller.LoadItemView.LoadItem = sender;
-				if(WorkbenchSingleton.AddDialog(controller.LoadItemView as Form) == DialogResult.OK)
+				if(WorkbenchSingleton.AddDialog(controller.LoadItemView) == DialogResult.OK)
 				{
 					// The item joins the load only when the dialog returns OK. On cancel the load
 					// is left unchanged.
@@ -50,7 +50,7 @@ namespace NBooks.Commands {
 			{
 			    // The dialog is pointed at the item being changed before it opens.
 			    controller.LoadItemView.LoadItem = sender;
-			    if (WorkbenchSingleton.AddDialog(controller.LoadItemView as Form) == DialogResult.OK)
+			    if (WorkbenchSingleton.AddDialog(controller.LoadItemView) == DialogResult.OK)
 			    {
 			    	sender = controller.LoadItemView.LoadItem;
 			    }
@@ -60,14 +60,14 @@ namespace NBooks.Commands {
 			{
 				// The item picker is shown as a dialog. Only OK copies the chosen item onto the
 				// load item now in the item dialog.
-				if(WorkbenchSingleton.AddDialog(controller.ListOfValueView as Form) == DialogResult.OK)
+				if(WorkbenchSingleton.AddDialog(controller.ListOfValueView) == DialogResult.OK)
 				{
 					controller.LoadItemView.LoadItem.Item = controller.ListOfValueView.SelectedItem;
 				}
 			};
 			
 			// The main window is LoadView, not View; the item dialogs open on top of it.
-			WorkbenchSingleton.AddChild(controller.LoadView as Form);
+			WorkbenchSingleton.AddChild(controller.LoadView);
 		}
 	}
 }

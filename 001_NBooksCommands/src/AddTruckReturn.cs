@@ -19,7 +19,7 @@ namespace NBooks.Commands {
 						new TruckReturnService(new NHibernateTruckReturnDao()),
 						new TruckLoadService(new NHibernateTruckLoadDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form);
+			WorkbenchSingleton.AddChild(controller.View);
 		}
 
 	}

@@ -37,9 +37,7 @@ namespace NBooks.Commands
             // Customer sender is not used here.
             controller.FindInvoices += delegate(Customer sender, EventArgs e)
             {
-                // The views are exposed as interfaces. This cast throws InvalidCastException if a
-                // view is ever given that is not a Form.
-                if (WorkbenchSingleton.AddDialog((Form)controller.FindCustomerInvoicesView) == DialogResult.OK)
+                if (WorkbenchSingleton.AddDialog(controller.FindCustomerInvoicesView) == DialogResult.OK)
                 {
                     controller.PaymentView.Payment.AddInvoices(controller.FindCustomerInvoicesView.SelectedInvoices);
                 }
@@ -47,7 +45,7 @@ namespace NBooks.Commands
 
             // The handler is attached before the form is shown, so a find request raised from the
             // open form is always handled.
-            WorkbenchSingleton.AddChild((Form)controller.PaymentView);
+            WorkbenchSingleton.AddChild(controller.PaymentView);
         }
     }
 
@@ -79,11 +77,11 @@ namespace NBooks.Commands
             // Same invoice picker as AddPayment, adding the chosen invoices to this payment on OK.
             controller.FindInvoices += delegate(Customer sender, EventArgs e)
             {
-                if (WorkbenchSingleton.AddDialog((Form)controller.FindCustomerInvoicesView) == DialogResult.OK)
+                if (WorkbenchSingleton.AddDialog(controller.FindCustomerInvoicesView) == DialogResult.OK)
                     controller.PaymentView.Payment.AddInvoices(controller.FindCustomerInvoicesView.SelectedInvoices);
             };
 
-            WorkbenchSingleton.AddChild((Form)controller.PaymentView);
+            WorkbenchSingleton.AddChild(controller.PaymentView);
         }
     }
 
@@ -101,7 +99,7 @@ namespace NBooks.Commands
                 new PaymentMethodListForm(),
                 new PaymentMethodService(new NHibernatePaymentMethodDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -114,7 +112,7 @@ namespace NBooks.Commands
 				new PaymentMethodForm(),
                 new PaymentMethodService(new NHibernatePaymentMethodDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -138,7 +136,7 @@ namespace NBooks.Commands
 
             // The second argument is the window title. Edit windows pass one, while the add and
             // list windows use the single-argument overload.
-            WorkbenchSingleton.AddChild((Form)controller.View, "Edit Payment Method");
+            WorkbenchSingleton.AddChild(controller.View, "Edit Payment Method");
         }
     }
 
@@ -154,7 +152,7 @@ namespace NBooks.Commands
                 new PayrollCodeListForm(),
                 new PayrollCodeService(new NHibernatePayrollCodeDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -166,7 +164,7 @@ namespace NBooks.Commands
 				new PayrollCodeForm(),
                 new PayrollCodeService(new NHibernatePayrollCodeDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -188,7 +186,7 @@ namespace NBooks.Commands
                 new PayrollCodeForm(code),
                 new PayrollCodeService(new NHibernatePayrollCodeDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View, "Edit Payroll Code");
+            WorkbenchSingleton.AddChild(controller.View, "Edit Payroll Code");
         }
     }
     #endregion
@@ -203,7 +201,7 @@ namespace NBooks.Commands
                 new PeriodListForm(),
                 new PeriodService(new NHibernatePeriodDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -215,7 +213,7 @@ namespace NBooks.Commands
 				new PeriodForm(),
                 new PeriodService(new NHibernatePeriodDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -237,7 +235,7 @@ namespace NBooks.Commands
                 new PeriodForm(period),
                 new PeriodService(new NHibernatePeriodDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View, "Edit Period");
+            WorkbenchSingleton.AddChild(controller.View, "Edit Period");
         }
     }
 
@@ -253,7 +251,7 @@ namespace NBooks.Commands
                 new PhilHealthPremiumListForm(),
                 new PhilHealthPremiumService(new NHibernatePhilHealthPremiumDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -265,7 +263,7 @@ namespace NBooks.Commands
 				new PhilHealthPremiumForm(),
                 new PhilHealthPremiumService(new NHibernatePhilHealthPremiumDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -287,7 +285,7 @@ namespace NBooks.Commands
                 new PhilHealthPremiumForm(premium),
                 new PhilHealthPremiumService(new NHibernatePhilHealthPremiumDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View, "Edit PhilHealth Premium");
+            WorkbenchSingleton.AddChild(controller.View, "Edit PhilHealth Premium");
         }
     }
 
@@ -303,7 +301,7 @@ namespace NBooks.Commands
                 new PhysicalCountListForm(),
                 new PhysicalCountService(new NHibernatePhysicalCountDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -315,7 +313,7 @@ namespace NBooks.Commands
 				new PhysicalCountForm(),
                 new PhysicalCountService(new NHibernatePhysicalCountDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -337,7 +335,7 @@ namespace NBooks.Commands
                 new PhysicalCountForm(count),
                 new PhysicalCountService(new NHibernatePhysicalCountDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View, "Edit Physical Count");
+            WorkbenchSingleton.AddChild(controller.View, "Edit Physical Count");
         }
     }
 
@@ -353,7 +351,7 @@ namespace NBooks.Commands
                 new PositionListForm(),
                 new PositionService(new NHibernatePositionDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -365,7 +363,7 @@ namespace NBooks.Commands
 				new PositionForm(),
                 new PositionService(new NHibernatePositionDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -389,7 +387,7 @@ namespace NBooks.Commands
 
             // Unlike most other edit commands, this one passes no title, so the single-argument
             // overload is used.
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -405,7 +403,7 @@ namespace NBooks.Commands
                 new PriceLevelListForm(),
                 new PriceLevelService(new NHibernatePriceLevelDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -417,7 +415,7 @@ namespace NBooks.Commands
 				new PriceLevelForm(),
                 new PriceLevelService(new NHibernatePriceLevelDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -440,7 +438,7 @@ namespace NBooks.Commands
                 new PriceLevelService(new NHibernatePriceLevelDao()));
 
             // No title is passed here either, as in EditPosition.
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -456,7 +454,7 @@ namespace NBooks.Commands
                 new PurchaseOrderListForm(),
                 new PurchaseOrderService(new NHibernatePurchaseOrderDao()));
 
-            WorkbenchSingleton.AddChild((Form)controller.View);
+            WorkbenchSingleton.AddChild(controller.View);
         }
     }
 
@@ -482,8 +480,7 @@ namespace NBooks.Commands
 			controller.ItemChanging += delegate(PurchaseOrderItem sender, EventArgs e)
 			{
 				controller.OrderItemView.OrderItem = sender;
-			    var result = WorkbenchSingleton.AddDialog((Form)controller.OrderItemView);
-				switch (result)
+				switch (WorkbenchSingleton.AddDialog(controller.OrderItemView))
 				{
 				    // Only OK adds the item to the order. Cancel or any other result changes
 				    // nothing on the order, though the item view keeps holding the sender.
@@ -498,8 +495,7 @@ namespace NBooks.Commands
 			// item dialog is open.
 			controller.FindItem += delegate(object sender, EventArgs e)
 			{
-				var result = WorkbenchSingleton.AddDialog((Form)controller.ListOfValueView);
-				switch (result)
+				switch (WorkbenchSingleton.AddDialog(controller.ListOfValueView))
 				{
 				    // On any result other than OK, the current item's Item is left as it was.
 				    case DialogResult.OK:
@@ -510,7 +506,7 @@ namespace NBooks.Commands
             
             // Both handlers are attached above before the window opens, so the first item edit or
             // lookup from the form is already wired.
-            WorkbenchSingleton.AddChild((Form)controller.OrderView);
+            WorkbenchSingleton.AddChild(controller.OrderView);
         }
     }
 
@@ -543,7 +539,7 @@ namespace NBooks.Commands
 				controller.OrderItemView.OrderItem = sender;
 				// Only OK adds the edited item to the order. Other results leave the order
 				// unchanged.
-				switch (WorkbenchSingleton.AddDialog((Form)controller.OrderItemView))
+				switch (WorkbenchSingleton.AddDialog(controller.OrderItemView))
 				{
 					case DialogResult.OK:
 						controller.OrderView.PurchaseOrder.AddItem(controller.OrderItemView.OrderItem);
@@ -555,7 +551,7 @@ namespace NBooks.Commands
 			{
 				// Only OK copies the picked item into the order item the item view currently
 				// holds.
-				switch (WorkbenchSingleton.AddDialog((Form)controller.ListOfValueView))
+				switch (WorkbenchSingleton.AddDialog(controller.ListOfValueView))
 				{
 					case DialogResult.OK:
 						controller.OrderItemView.OrderItem.Item = controller.ListOfValueView.SelectedItem;
@@ -565,7 +561,7 @@ namespace NBooks.Commands
 
 			// Handlers are attached before the window is shown, so the first event raised from the
 			// form is handled.
-			WorkbenchSingleton.AddChild((Form)controller.OrderView);
+			WorkbenchSingleton.AddChild(controller.OrderView);
         }
     }
 
@@ -765,7 +761,7 @@ namespace NBooks.Commands
 			    new RouteListForm(),
 				new RouteService(new NHibernateRouteDao()));
 
-			WorkbenchSingleton.AddChild((Form)controller.View);
+			WorkbenchSingleton.AddChild(controller.View);
 		}
 	}
 
@@ -779,7 +775,7 @@ namespace NBooks.Commands
 			    new RouteForm(),
 				new RouteService(new NHibernateRouteDao()));
 
-			WorkbenchSingleton.AddChild((Form)controller.View);
+			WorkbenchSingleton.AddChild(controller.View);
 		}
 	}
 

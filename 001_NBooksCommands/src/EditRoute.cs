@@ -34,7 +34,7 @@ namespace NBooks.Commands {
 							new RouteService(new NHibernateRouteDao()));
 			
 			// "Edit Route" sets the child window's caption.
-			WorkbenchSingleton.AddChild(controller.View as Form,"Edit Route");
+			WorkbenchSingleton.AddChild(controller.View,"Edit Route");
 		}
 	}
 }

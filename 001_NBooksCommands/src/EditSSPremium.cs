@@ -32,7 +32,7 @@ namespace NBooks.Commands {
 							new SSPremiumForm(premium),
 							new SSPremiumService(new NHibernateSSPremiumDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form,"Edit SS Premium");
+			WorkbenchSingleton.AddChild(controller.View,"Edit SS Premium");
 		}
 		
 

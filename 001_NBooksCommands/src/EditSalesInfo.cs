@@ -35,7 +35,7 @@ namespace NBooks.Commands {
 						new RouteService(new NHibernateRouteDao()),
 						new SalesRepService(new NHibernateSalesRepDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form,"Edit Sales Information");
+			WorkbenchSingleton.AddChild(controller.View,"Edit Sales Information");
 		}
 
 	}

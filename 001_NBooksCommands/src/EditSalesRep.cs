@@ -32,7 +32,7 @@ namespace NBooks.Commands {
 							new SalesRepForm(salesRep),
 							new SalesRepService(new NHibernateSalesRepDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form,"Edit Sales Rep");
+			WorkbenchSingleton.AddChild(controller.View,"Edit Sales Rep");
 		}
 		
 

@@ -30,7 +30,7 @@ namespace NBooks.Commands {
 										new SalesTaxCodeForm(code),
 										new SalesTaxCodeService(new NHibernateSalesTaxCodeDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form);
+			WorkbenchSingleton.AddChild(controller.View);
 		}
 
 	}

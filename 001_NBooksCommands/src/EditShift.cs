@@ -32,7 +32,7 @@ namespace NBooks.Commands {
 							new ShiftForm(shift),
 							new ShiftService(new NHibernateShiftDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form,"Edit Shift");
+			WorkbenchSingleton.AddChild(controller.View,"Edit Shift");
 		}
 		
 

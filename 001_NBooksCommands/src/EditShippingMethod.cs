@@ -30,7 +30,7 @@ namespace NBooks.Commands {
 							new ShippingMethodForm(method),
 							new ShippingMethodService(new NHibernateShippingMethodDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form,"Edit Shipping Method");
+			WorkbenchSingleton.AddChild(controller.View,"Edit Shipping Method");
 		}
 	}
 }

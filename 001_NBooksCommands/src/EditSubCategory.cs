@@ -32,7 +32,7 @@ namespace NBooks.Commands {
 									new SubCategoryForm(category),
 									new SubCategoryService(new NHibernateSubCategoryDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form,"Edit SubCategory");
+			WorkbenchSingleton.AddChild(controller.View,"Edit SubCategory");
 		}
 	}
 }

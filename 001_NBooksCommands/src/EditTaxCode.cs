@@ -32,7 +32,7 @@ namespace NBooks.Commands {
 				new TaxCodeForm(code),
 				new TaxCodeService(new NHibernateTaxCodeDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form,"Edit Tax Code");
+			WorkbenchSingleton.AddChild(controller.View,"Edit Tax Code");
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace NBooks.Commands {
 							new TermsForm(terms),
 							new TermsService(new NHibernateTermsDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form,"Edit Terms");
+			WorkbenchSingleton.AddChild(controller.View,"Edit Terms");
 		}
 		
 

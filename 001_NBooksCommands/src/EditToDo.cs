@@ -28,7 +28,7 @@ namespace NBooks.Commands {
 							new ToDoForm(todo),
 							new ToDoService(new NHibernateToDoDao()));
 			
-			WorkbenchSingleton.AddChild(controller.View as Form,"Edit ToDo");
+			WorkbenchSingleton.AddChild(controller.View,"Edit ToDo");
 		}
 
 	}

@@ -42,7 +42,7 @@ namespace NBooks.Commands {
 						    new NBooks.Gui.ListOfValues.ItemListOfValueForm());
 			
 			// The main window is LoadView. It is titled "Edit Truck Load".
-			WorkbenchSingleton.AddChild(controller.LoadView as Form, "Edit Truck Load");
+			WorkbenchSingleton.AddChild(controller.LoadView, "Edit Truck Load");
 		}
 	}
 }

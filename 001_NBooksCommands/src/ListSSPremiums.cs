@@ -20,7 +20,7 @@ namespace NBooks.Commands {
 									new SSPremiumService(new NHibernateSSPremiumDao()));
         	
         	// No caption is passed, so AddChild decides the title.
-        	WorkbenchSingleton.AddChild(controller.View as Form);
+        	WorkbenchSingleton.AddChild(controller.View);
 		  }
 
 	}

@@ -25,7 +25,7 @@ namespace NBooks.Commands
 								new TermsService(new NHibernateTermsDao()));
         	
 			// No caption is passed, so AddChild decides the title.
-			WorkbenchSingleton.AddChild(controller.View as Form);
+			WorkbenchSingleton.AddChild(controller.View);
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace NBooks.Commands {
 								  new ToDoService(new NHibernateToDoDao()));
         	
         	// No caption is passed, so AddChild decides the title.
-        	WorkbenchSingleton.AddChild(controller.View as Form);
+        	WorkbenchSingleton.AddChild(controller.View);
 		  }
 
 	}

@@ -23,7 +23,7 @@ namespace NBooks.Commands {
 								  new TruckLoadService(new NHibernateTruckLoadDao()));
         	
         		// No caption is passed, so AddChild decides the title.
-        		WorkbenchSingleton.AddChild(controller.View as Form);
+        		WorkbenchSingleton.AddChild(controller.View);
 		  }
 
 	}
