@@ -769,8 +769,7 @@ namespace NBooks.Commands
 	{
 		public override void Run()
 		{
-			// The route form starts empty. This is the add path; there is no edit command for
-			// routes.
+			// The route form starts empty. This is the add path; EditRoute opens an existing route.
 			IRouteController controller = new RouteController(
 			    new RouteForm(),
 				new RouteService(new NHibernateRouteDao()));

@@ -23,7 +23,7 @@ namespace NBooks.Commands
 	{
 		public override void Run()
 		{
-            // Besides the customer service, seven lookup services are passed to fill the type,
+            // Besides the customer service, six lookup services are passed to fill the type,
             // job, terms, price level, payment method and sales tax code choices.
             ICustomerController controller = new CustomerController(new CustomerForm(), new CustomerService(new NHibernateCustomerDao()), new CustomerTypeService(new NHibernateCustomerTypeDao()), new JobTypeService(new NHibernateJobTypeDao()), new TermsService(new NHibernateTermsDao()), new PriceLevelService(new NHibernatePriceLevelDao()), new PaymentMethodService(new NHibernatePaymentMethodDao()), new SalesTaxCodeService(new NHibernateSalesTaxCodeDao()));
 			WorkbenchSingleton.AddChild(controller.View);
